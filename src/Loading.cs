@@ -20,13 +20,21 @@ namespace Application_HUB
             string ss = string.Empty;
             for (int i = 0; i < 100000; i++)
                 ss += i.ToString();
-            // Aborting the splash thread ends its Application.Run loop, which closes the splash.
+            // Aborting the splash thread ends its Application.Run loop; Splash() then closes the splash in its finally.
             newthread.Abort();
         }
 
         private void Splash()
         {
-            Application.Run(new SplashForm() { AppName = "Demo" });
+            SplashForm splash = new SplashForm() { AppName = "Demo" };
+            try
+            {
+                Application.Run(splash);
+            }
+            finally
+            {
+                splash.Close();
+            }
         }
 
         public EventHandler Loading_Load { get; private set; }
