@@ -12,18 +12,16 @@ public class LoadingTest
     [Fact]
     public void SplashShowsWhileLoadingThenCloses()
     {
-        bool seen = false, loaded = false;
+        bool seen = false;
+        var loaded = new ManualResetEvent(false);
         var watcher = new Thread(() =>
         {
-            while (!loaded)
-            {
+            while (!loaded.WaitOne(50))
                 try { seen |= Splashes().Any(f => f.Visible && f.AppName == "Demo"); } catch { }
-                Thread.Sleep(50);
-            }
         });
         watcher.Start();
         var form = new Loading();
-        loaded = true;
+        loaded.Set();
         watcher.Join();
         Assert.True(seen);
         for (int i = 0; i < 100 && Splashes().Any(); i++)
